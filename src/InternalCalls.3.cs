@@ -1,6 +1,5 @@
 using System;
 using WinRTBridge;
-using AOT;
 
 namespace UnityEngineProxy {
 public static partial class InternalCalls {

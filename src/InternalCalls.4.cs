@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Bindings;
 using WinRTBridge;
 
 #pragma warning disable 1591

@@ -1,7 +1,6 @@
 using System;
 using WinRTBridge;
 using UnityEngine;
-using UnityEngine.Bindings;
 
 namespace UnityEngineProxy
 {
