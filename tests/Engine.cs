@@ -51,9 +51,17 @@ namespace UnityEngineProxy.Tests
 				call((IntPtr)p);
 		}
 		
-		private static (UnityEngine.Object Self, float[] Value)[] TwoObjects(int floats)
+		/// <summary>
+		/// Gives a different value of floats to each of two new objects, then checks that each
+		/// object reads back its own.
+		/// </summary>
+		private static void OnTwoObjects(int floats, Action<UnityEngine.Object, float[]> give, Func<UnityEngine.Object, float[]> read)
 		{
-			return new[] { 1f, -2f }.Select(k => (NewObject(), Enumerable.Range(1, floats).Select(i => k * (i + 0.25f)).ToArray())).ToArray();
+			var objects = new[] { 1f, -2f }.Select(k => (Self: NewObject(), Value: Enumerable.Range(1, floats).Select(i => k * (i + 0.25f)).ToArray())).ToArray();
+			foreach (var (self, value) in objects)
+				give(self, value);
+			foreach (var (self, value) in objects)
+				Assert.Equal(value, read(self));
 		}
 		
 		private static float[] Get(Action<object, IntPtr> getter, object self, int floats)
@@ -65,38 +73,22 @@ namespace UnityEngineProxy.Tests
 		
 		public static void RoundTrip(Action<object, IntPtr> setter, Action<object, IntPtr> getter, int floats)
 		{
-			var objects = TwoObjects(floats);
-			foreach (var (self, value) in objects)
-				Pass(value, v => setter(self, v));
-			foreach (var (self, value) in objects)
-				Assert.Equal(value, Get(getter, self, floats));
+			OnTwoObjects(floats, (self, value) => Pass(value, v => setter(self, v)), self => Get(getter, self, floats));
 		}
 		
 		public static void RoundTrip(Action<object, float> setter, Func<object, float> getter)
 		{
-			var objects = TwoObjects(1);
-			foreach (var (self, value) in objects)
-				setter(self, value[0]);
-			foreach (var (self, value) in objects)
-				Assert.Equal(value[0], getter(self));
+			OnTwoObjects(1, (self, value) => setter(self, value[0]), self => new[] { getter(self) });
 		}
 		
 		public static void Stores(Action<object, IntPtr> setter, string name, int floats)
 		{
-			var objects = TwoObjects(floats);
-			foreach (var (self, value) in objects)
-				Pass(value, v => setter(self, v));
-			foreach (var (self, value) in objects)
-				Assert.Equal(value, Stored(self.m_CachedPtr, name, floats).ToArray());
+			OnTwoObjects(floats, (self, value) => Pass(value, v => setter(self, v)), self => Stored(self.m_CachedPtr, name, floats).ToArray());
 		}
 		
 		public static void Stores(Action<object, float> setter, string name)
 		{
-			var objects = TwoObjects(1);
-			foreach (var (self, value) in objects)
-				setter(self, value[0]);
-			foreach (var (self, value) in objects)
-				Assert.Equal(value[0], Stored(self.m_CachedPtr, name, 1)[0]);
+			OnTwoObjects(1, (self, value) => setter(self, value[0]), self => Stored(self.m_CachedPtr, name, 1).ToArray());
 		}
 		
 		public static void StoresObject(Action<object, object> setter, string name)
@@ -111,20 +103,12 @@ namespace UnityEngineProxy.Tests
 		
 		public static void EngineGives(Action<object, IntPtr> getter, string name, int floats)
 		{
-			var objects = TwoObjects(floats);
-			foreach (var (self, value) in objects)
-				value.CopyTo(Stored(self.m_CachedPtr, name, floats));
-			foreach (var (self, value) in objects)
-				Assert.Equal(value, Get(getter, self, floats));
+			OnTwoObjects(floats, (self, value) => value.CopyTo(Stored(self.m_CachedPtr, name, floats)), self => Get(getter, self, floats));
 		}
 		
 		public static void EngineGives(Func<object, float> getter, string name)
 		{
-			var objects = TwoObjects(1);
-			foreach (var (self, value) in objects)
-				Stored(self.m_CachedPtr, name, 1)[0] = value[0];
-			foreach (var (self, value) in objects)
-				Assert.Equal(value[0], getter(self));
+			OnTwoObjects(1, (self, value) => value.CopyTo(Stored(self.m_CachedPtr, name, 1)), self => new[] { getter(self) });
 		}
 	}
 	
