@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using WinRTBridge;
 
-#pragma warning disable 1591
+#pragma warning disable CS1591
 
 namespace UnityEngineProxy
 {
@@ -760,4 +760,4 @@ namespace UnityEngineProxy
 		}
     }
 }
-#pragma warning restore 1591
+#pragma warning restore CS1591
