@@ -10,7 +10,7 @@ namespace UnityEngineProxy.Tests
 	public class JobTests
 	{
 		[Fact]
-		public void J1_Colliders3D()
+		public void Colliders3D()
 		{
 			RoundTrip(InternalCalls.BoxCollider_CUSTOM_set_size_Injected, InternalCalls.BoxCollider_CUSTOM_get_size_Injected, 3);
 			StoresObject(InternalCalls.Collider_Set_Custom_PropMaterial, "Collider.Material");
@@ -20,7 +20,7 @@ namespace UnityEngineProxy.Tests
 		}
 		
 		[Fact]
-		public void J2_JointsAndForces3D()
+		public void JointsAndForces3D()
 		{
 			StoresObject(InternalCalls.Joint_Set_Custom_PropConnectedBody, "Joint.ConnectedBody");
 			RoundTrip(InternalCalls.HingeJoint_CUSTOM_set_limits_Injected, InternalCalls.HingeJoint_CUSTOM_get_limits_Injected, 5);
@@ -32,7 +32,7 @@ namespace UnityEngineProxy.Tests
 		}
 		
 		[Fact]
-		public void J3_BodiesAndColliders2D()
+		public void BodiesAndColliders2D()
 		{
 			Stores(InternalCalls.Rigidbody2D_Set_Custom_PropMass, "Rigidbody2D.Mass");
 			Stores(InternalCalls.Rigidbody2D_CUSTOM_MoveRotation, "Rigidbody2D.MoveRotation");
@@ -44,7 +44,7 @@ namespace UnityEngineProxy.Tests
 		}
 		
 		[Fact]
-		public void J4_Joints2D()
+		public void Joints2D()
 		{
 			StoresObject(InternalCalls.Joint2D_Set_Custom_PropConnectedBody, "Joint2D.ConnectedBody");
 			Stores(InternalCalls.Joint2D_Set_Custom_PropBreakForce, "Joint2D.BreakForce");
@@ -55,7 +55,7 @@ namespace UnityEngineProxy.Tests
 		}
 		
 		[Fact]
-		public void J5_Effectors2D()
+		public void Effectors2D()
 		{
 			RoundTrip(InternalCalls.AreaEffector2D_Set_Custom_PropForceMagnitude, InternalCalls.AreaEffector2D_Get_Custom_PropForceMagnitude);
 			RoundTrip(InternalCalls.BuoyancyEffector2D_Set_Custom_PropDensity, InternalCalls.BuoyancyEffector2D_Get_Custom_PropDensity);
@@ -65,7 +65,7 @@ namespace UnityEngineProxy.Tests
 		}
 		
 		[Fact]
-		public void J6_Audio()
+		public void Audio()
 		{
 			Stores(InternalCalls.AudioReverbFilter_Set_Custom_PropRoom, "AudioReverbFilter.Room");
 			Stores(InternalCalls.AudioReverbFilter_Set_Custom_PropLfReference, "AudioReverbFilter.LfReference");
@@ -73,7 +73,7 @@ namespace UnityEngineProxy.Tests
 		}
 		
 		[Fact]
-		public void J7_Terrain()
+		public void Terrain()
 		{
 			StoresObject(InternalCalls.Terrain_Set_Custom_PropTerrainData, "Terrain.TerrainData");
 			RoundTrip(InternalCalls.Terrain_CUSTOM_set_lightmapScaleOffset_Injected, InternalCalls.Terrain_CUSTOM_get_lightmapScaleOffset_Injected, 4);
@@ -85,7 +85,7 @@ namespace UnityEngineProxy.Tests
 		}
 		
 		[Fact]
-		public void J8_TextSpritesAnimationAndMedia()
+		public void TextSpritesAnimationAndMedia()
 		{
 			EngineGives(InternalCalls.TextMesh_Get_Custom_PropCharacterSize, "TextMesh.CharacterSize");
 			EngineGives(InternalCalls.GUIText_Get_Custom_PropTabSize, "GUIText.TabSize");
@@ -98,7 +98,7 @@ namespace UnityEngineProxy.Tests
 		}
 		
 		[Fact]
-		public void J9_EveryWrapperThrowsTheExceptionThatTheNativeSideReported()
+		public void EveryWrapperThrowsTheExceptionThatTheNativeSideReported()
 		{
 			foreach (var wrapper in Wrappers.All)
 			{
